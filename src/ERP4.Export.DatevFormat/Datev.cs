@@ -1,0 +1,11 @@
+namespace valmetra.Export.DatevFormat
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            
+        }
+    }
+
+}

@@ -1,0 +1,14 @@
+using System;
+using CsvHelper;
+using CsvHelper.Configuration;
+using CsvHelper.TypeConversion;
+
+namespace valmetra.Export.DatevFormat.Converter {
+    public class DatevQuoteStringConverter : DefaultTypeConverter {
+        public override string ConvertToString(object value, IWriterRow row, MemberMapData memberMapData) {
+            if (value == null)
+                return "";
+            return value.ToString();
+        }
+    }
+}

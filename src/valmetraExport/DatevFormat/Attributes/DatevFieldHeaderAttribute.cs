@@ -1,0 +1,10 @@
+using System;
+
+namespace valmetra.Export.DatevFormat.Attributes
+{
+    [AttributeUsage(AttributeTargets.All)]
+    public class DatevFieldHeaderAttribute : Attribute
+    {
+        public string Name { get; set; }
+    }
+}
