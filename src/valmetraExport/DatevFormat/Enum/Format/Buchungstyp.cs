@@ -1,0 +1,13 @@
+namespace valmetra.Export.DatevFormat.Enum.Format
+{
+    public enum Buchungstyp
+    {
+        AA,
+        AG,
+        AV,
+        SR,
+        SU,
+        SG,
+        SO
+    }
+}

@@ -1,0 +1,16 @@
+using CsvHelper.Configuration.Attributes;
+
+namespace valmetra.Export.DatevFormat.Enum.Format
+{
+    public enum Pauschalenberechnung
+    {
+        [Name("0")]
+        MpdSchluesselungGilt = 0,
+
+        [Name("1")]
+        VerzugspauschaleBerechnen = 1,
+
+        [Name("9")]
+        KeineBerechnung = 9
+    }
+}

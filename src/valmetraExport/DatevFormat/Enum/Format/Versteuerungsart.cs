@@ -1,0 +1,10 @@
+namespace valmetra.Export.DatevFormat.Enum.Format
+{
+    public enum Versteuerungsart
+    {
+        I,
+        K,
+        P,
+        S
+    }
+}
