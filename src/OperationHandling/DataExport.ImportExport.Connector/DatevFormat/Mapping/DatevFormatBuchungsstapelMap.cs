@@ -21,7 +21,7 @@ namespace valmetra.Export.DatevFormat.Mapping {
             Map(buchungsstapel => buchungsstapel.Belegdatum).TypeConverter<DatevDayMonthDateTimeConverter>();
             Map(buchungsstapel => buchungsstapel.ZugeordneteFaelligkeit).TypeConverter<DatevDayMonthYearDateTimeConverter>();
             Map(buchungsstapel => buchungsstapel.Veranlagungsjahr).TypeConverter<DatevOnlyYearDateTimeConverter>();
-            Map(buchungsstapel => buchungsstapel.Veranlagungsjahr).TypeConverter<DatevOnlyYearDateTimeConverter>();
+            Map(buchungsstapel => buchungsstapel.Fälligkeit).TypeConverter<DatevDayMonthYearDateTimeConverter>();
 
             Map(buchungsstapel => buchungsstapel.KostDatum).TypeConverter<DatevDayMonthDateTimeConverter>();
             Map(buchungsstapel => buchungsstapel.PostensperreBis).TypeConverter<DatevDayMonthYearDateTimeConverter>();
@@ -65,9 +65,10 @@ namespace valmetra.Export.DatevFormat.Mapping {
         /// </summary>
         private void MapAllBooleanPropertiesForBuchungsstapel() {
             foreach (var property in typeof(DatevFormatBuchungsstapel).GetProperties()
-                         .Where(info => typeof(bool).IsAssignableFrom(info.PropertyType))) {
-                var lambdaExp = DynamicExpressionParser.ParseLambda(typeof(DatevFormatBuchungsstapel), typeof(bool), property.Name);
-                Map((Expression<Func<DatevFormatBuchungsstapel, bool>>) lambdaExp).TypeConverter<DatevBooleanConverter>();
+                         .Where(info => typeof(bool).IsAssignableFrom(info.PropertyType) ||
+                                        typeof(bool?).IsAssignableFrom(info.PropertyType))) {
+                var lambdaExp = DynamicExpressionParser.ParseLambda(typeof(DatevFormatBuchungsstapel), typeof(object), property.Name);
+                Map((Expression<Func<DatevFormatBuchungsstapel, object>>) lambdaExp).TypeConverter<DatevBooleanConverter>();
             }
         }
     }

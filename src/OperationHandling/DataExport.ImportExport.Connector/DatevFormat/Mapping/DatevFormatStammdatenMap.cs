@@ -69,7 +69,8 @@ namespace valmetra.Export.DatevFormat.Mapping {
         /// </summary>
         private void MapAllBooleanPropertiesForStammdaten() {
             foreach (var property in typeof(DatevFormatStammdaten).GetProperties()
-                         .Where(info => typeof(bool).IsAssignableFrom(info.PropertyType))) {
+                         .Where(info => typeof(bool).IsAssignableFrom(info.PropertyType) ||
+                                        typeof(bool?).IsAssignableFrom(info.PropertyType))) {
                 var lambdaExp = DynamicExpressionParser.ParseLambda(typeof(DatevFormatStammdaten), typeof(object), property.Name);
                 Map((Expression<Func<DatevFormatStammdaten, object>>) lambdaExp).TypeConverter<DatevBooleanConverter>();
             }
