@@ -55,7 +55,7 @@ namespace valmetra.Export.DatevFormat.Tests
             try
             {
                 DatevHelper.DatevBelegviewerKürzel = "DMS";
-                Assert.Equal($"DMS \"\"{guid}\"\"", buchung.Beleglink);
+                Assert.Equal($"DMS \"{guid}\"", buchung.Beleglink);
             }
             finally
             {

@@ -25,7 +25,7 @@ namespace valmetra.Export.DatevFormat.Format
         public string AdressatNatuerlichePerson { get; set; }
 
 
-        [DatevFieldHeader(Name = "Name (Adressatentyp natürl. Person)")]
+        [DatevFieldHeader(Name = "Vorname (Adressatentyp natürl. Person)")]
         [CheckMaxStringValue(30)]
         public string AdressatNatuerlichePersonVorname { get; set; }
 

@@ -165,7 +165,7 @@ namespace valmetra.Export.DatevFormat.Format
                 var viewer = DatevHelper.DatevBelegviewerKürzel;
                 if (string.IsNullOrEmpty(viewer))
                     return (!string.IsNullOrWhiteSpace(_beleglink)) ? $"BEDI \"{_beleglink}\"" : string.Empty;
-                return (!string.IsNullOrWhiteSpace(_beleglink)) ? $"{viewer} \"\"{_beleglink}\"\"" : string.Empty;
+                return (!string.IsNullOrWhiteSpace(_beleglink)) ? $"{viewer} \"{_beleglink}\"" : string.Empty;
             }
             set 
             {
