@@ -10,7 +10,7 @@ namespace valmetra.Export.DatevFormat.Converter {
             if (value == null)
                 return string.Empty;
 
-            if (!bool.TryParse(value.ToString(), out var result))
+            if (!(value is bool result))
                 return base.ConvertToString(value, row, memberMapData);
 
             return Convert.ToInt32(result).ToString();

@@ -9,8 +9,7 @@ namespace valmetra.Export.DatevFormat.Converter {
             if (value == null)
                 return string.Empty;
 
-            var result = System.Enum.Parse(value.GetType(), value.ToString());
-            return Convert.ToInt32(result).ToString();
+            return Convert.ToInt32(value).ToString();
         }
     }
 }

@@ -8,11 +8,10 @@ using CsvHelper.TypeConversion;
 namespace valmetra.Export.DatevFormat.Converter {
     public class DatevNumericConverter : DefaultTypeConverter {
         public override string ConvertToString(object value, IWriterRow row, MemberMapData memberMapData) {
-            if (value is int && int.Parse(value.ToString()) == 0)
+            if (value is int intValue && intValue == 0)
                 return string.Empty;
 
-            if (value is decimal) {
-                var decimalValue = decimal.Parse(value.ToString());
+            if (value is decimal decimalValue) {
                 if (decimalValue != 0m)
                     return decimalValue
                         .ToString("f2", CultureInfo.GetCultureInfo("de-DE"));
