@@ -16,7 +16,7 @@ namespace valmetra.Export.DatevFormat.Format
         /// <summary>
         /// Typisierung des Groupings als Anleitung für den Aufbau
         /// </summary>
-        public DatevFormatBuchungsstapel.enumBelegType BelegTyp;
+        public enumBelegType BelegTyp;
         public string CustomerName;
         public string CustomerCity;
         public string SupplierName;
@@ -40,7 +40,7 @@ namespace valmetra.Export.DatevFormat.Format
         private decimal _umsatz;
 
         [DatevFieldHeader(Name = "Soll-/Haben-Kennzeichen")]
-        public Enum.Format.SollHabenKennzeichen SollHabenKennzeichen { get; set; }
+        public SollHabenKennzeichen SollHabenKennzeichen { get; set; }
 
         [DatevFieldHeader(Name = "WKZ Umsatz")]
         public string Waehrungskennzeichen
@@ -134,8 +134,8 @@ namespace valmetra.Export.DatevFormat.Format
             get { return _Buchungstext; }
             set
             {
-                _Buchungstext = value.Replace('\n'.ToString(), "");
-                _Buchungstext = _Buchungstext.Replace('\r'.ToString(), "");
+                _Buchungstext = value.Replace("\n", "");
+                _Buchungstext = _Buchungstext.Replace("\r", "");
             }
         }
         private string _Buchungstext;
