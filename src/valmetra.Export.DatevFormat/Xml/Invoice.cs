@@ -241,8 +241,6 @@ namespace valmetra.Export.DatevFormat.Xml.Invoice {
         
         private System.DateTime discountPaymentDateField;
 
-        private bool discountPaymentDateFieldSpecified;
-        
         private decimal discountAmount2Field;
 
         private bool discountAmount2FieldSpecified;
@@ -672,16 +670,10 @@ namespace valmetra.Export.DatevFormat.Xml.Invoice {
         
         private decimal discountAmountField;
 
-        private bool discountAmountFieldSpecified;
-        
         private uint accountNoField;
 
-        private bool accountNoFieldSpecified;
-        
         private ushort buCodeField;
 
-        private bool buCodeFieldSpecified;
-        
         private decimal costAmountField;
 
         private bool costAmountFieldSpecified;
